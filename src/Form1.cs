@@ -1,0 +1,55 @@
+#pragma warning disable IDE0079
+#pragma warning disable CA1001
+
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Speech.Synthesis;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices; // üëà needed for Synchronized
+
+namespace Text_Speech;
+
+public partial class Form1 : Form
+{
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    [AccessedThroughProperty("synth")]
+    private SpeechSynthesizer _synth;
+
+    private SpeechSynthesizer synth
+    {
+        get
+        {
+            return _synth;
+        }
+
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _synth = value;
+        }
+    }
+
+    private async Task TestEachVoice()
+    {
+        foreach (var v in synth.GetInstalledVoices().ToList())
+        {
+            try
+            {
+                synth.SelectVoice(v.VoiceInfo.Name);
+                lblStatus.Text = $"Testing {v.VoiceInfo.Name}‚Ä¶";
+                synth.Speak("Hi");
+                lblStatus.Text = $"OK: {v.VoiceInfo.Name}";
+                await Task.Delay(300);
+            }
+            catch (Exception ex)
+            {
+                lblStatus.Text = $"FAIL: {v.VoiceInfo.Name} - {ex.Message}";
+            }
+        }
+    }
+}
