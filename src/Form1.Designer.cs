@@ -1,5 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
+using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -10,6 +11,11 @@ namespace Text_Speech
     [DesignerGenerated()]
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [AccessedThroughProperty("txtInput")]
         private TextBox _txtInput;
@@ -69,6 +75,93 @@ namespace Text_Speech
             {
                 base.Dispose(disposing);
             }
+        }
+
+        // Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components = null;
+
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            txtInput = new TextBox();
+            Label1 = new Label();
+            cmbVoice = new ComboBox();
+            trackVolume = new TrackBar();
+            lblVolume = new Label();
+            trackSpeed = new TrackBar();
+            lblSpeed = new Label();
+            btnSpeak = new Button();
+            btnStop = new Button();
+            btnCheckVoices = new Button();
+            lblStatus = new Label();
+            SuspendLayout();
+            txtInput.Location = new Point(12, 12);
+            txtInput.Multiline = true;
+            txtInput.Name = "txtInput";
+            txtInput.Size = new Size(400, 100);
+            Label1.AutoSize = true;
+            Label1.Location = new Point(12, 125);
+            Label1.Name = "Label1";
+            Label1.Text = "Voice:";
+            cmbVoice.DropDownStyle = ComboBoxStyle.DropDownList;
+            cmbVoice.Location = new Point(70, 122);
+            cmbVoice.Name = "cmbVoice";
+            cmbVoice.Size = new Size(342, 21);
+            trackVolume.Location = new Point(12, 155);
+            trackVolume.Maximum = 100;
+            trackVolume.Name = "trackVolume";
+            trackVolume.Size = new Size(340, 45);
+            trackVolume.TickFrequency = 10;
+            trackVolume.Value = 100;
+            lblVolume.AutoSize = true;
+            lblVolume.Location = new Point(360, 160);
+            lblVolume.Name = "lblVolume";
+            lblVolume.Text = "100";
+            trackSpeed.Location = new Point(12, 205);
+            trackSpeed.Minimum = -10;
+            trackSpeed.Name = "trackSpeed";
+            trackSpeed.Size = new Size(340, 45);
+            lblSpeed.AutoSize = true;
+            lblSpeed.Location = new Point(360, 210);
+            lblSpeed.Name = "lblSpeed";
+            lblSpeed.Text = "0";
+            btnSpeak.Location = new Point(12, 260);
+            btnSpeak.Name = "btnSpeak";
+            btnSpeak.Size = new Size(100, 25);
+            btnSpeak.Text = "Speak";
+            btnStop.Location = new Point(118, 260);
+            btnStop.Name = "btnStop";
+            btnStop.Size = new Size(100, 25);
+            btnStop.Text = "Stop";
+            btnCheckVoices.Location = new Point(224, 260);
+            btnCheckVoices.Name = "btnCheckVoices";
+            btnCheckVoices.Size = new Size(120, 25);
+            btnCheckVoices.Text = "Check voices";
+            lblStatus.AutoSize = true;
+            lblStatus.Location = new Point(12, 295);
+            lblStatus.Name = "lblStatus";
+            ClientSize = new Size(424, 320);
+            Controls.Add(txtInput);
+            Controls.Add(Label1);
+            Controls.Add(cmbVoice);
+            Controls.Add(trackVolume);
+            Controls.Add(lblVolume);
+            Controls.Add(trackSpeed);
+            Controls.Add(lblSpeed);
+            Controls.Add(btnSpeak);
+            Controls.Add(btnStop);
+            Controls.Add(btnCheckVoices);
+            Controls.Add(lblStatus);
+            Name = "Form1";
+            Text = "Text to Speech";
+            Load += new System.EventHandler(Form1_Load);
+            btnSpeak.Click += new System.EventHandler(btnSpeak_Click);
+            btnStop.Click += new System.EventHandler(btnStop_Click);
+            btnCheckVoices.Click += new System.EventHandler(btnCheckVoices_Click);
+            trackVolume.ValueChanged += new System.EventHandler(trackVolume_ValueChanged);
+            trackSpeed.ValueChanged += new System.EventHandler(trackSpeed_ValueChanged);
+            ResumeLayout(false);
+            PerformLayout();
         }
 
         internal virtual TextBox txtInput

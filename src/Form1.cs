@@ -34,6 +34,42 @@ public partial class Form1 : Form
         }
     }
 
+    private void Form1_Load(object sender, EventArgs e)
+    {
+        synth = new SpeechSynthesizer();
+        foreach (var v in synth.GetInstalledVoices())
+            cmbVoice.Items.Add(v.VoiceInfo.Name);
+        cmbVoice.SelectedIndex = 0;
+    }
+
+    private void btnSpeak_Click(object sender, EventArgs e)
+    {
+        synth.SelectVoice(cmbVoice.Text);
+        synth.SpeakAsync(txtInput.Text);
+    }
+
+    private void btnStop_Click(object sender, EventArgs e)
+    {
+        synth.SpeakAsyncCancelAll();
+    }
+
+    private void trackVolume_ValueChanged(object sender, EventArgs e)
+    {
+        synth.Volume = trackVolume.Value;
+        lblVolume.Text = trackVolume.Value.ToString();
+    }
+
+    private void trackSpeed_ValueChanged(object sender, EventArgs e)
+    {
+        synth.Rate = trackSpeed.Value;
+        lblSpeed.Text = trackSpeed.Value.ToString();
+    }
+
+    private async void btnCheckVoices_Click(object sender, EventArgs e)
+    {
+        await TestEachVoice();
+    }
+
     private async Task TestEachVoice()
     {
         foreach (var v in synth.GetInstalledVoices().ToList())
@@ -41,7 +77,7 @@ public partial class Form1 : Form
             try
             {
                 synth.SelectVoice(v.VoiceInfo.Name);
-                lblStatus.Text = $"Testing {v.VoiceInfo.Name}‚Ä¶";
+                lblStatus.Text = $"Testing {v.VoiceInfo.Name}…";
                 synth.Speak("Hi");
                 lblStatus.Text = $"OK: {v.VoiceInfo.Name}";
                 await Task.Delay(300);

@@ -12,11 +12,13 @@ namespace Text_Speech.My
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static void Main(string[] Args) 
         { 
+            new MyApplication().Run(Args);
         }
 
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         protected override void OnCreateMainForm()
         { 
+            this.MainForm = global::Text_Speech.My.MyProject.Forms.Form1;
         }
     }
 }

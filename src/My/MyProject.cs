@@ -17,6 +17,8 @@ namespace Text_Speech.My
     [GeneratedCode("MyTemplate", "11.0.0.0")]
     internal sealed partial class MyProject
     {
+        internal static MyForms Forms { get; } = new MyForms();
+
         [MyGroupCollection("System.Windows.Forms.Form", "Create__Instance__", "Dispose__Instance__", "My.MyProject.Forms")]
         [EditorBrowsable(EditorBrowsableState.Never)]
         internal sealed partial class MyForms
@@ -66,6 +68,23 @@ namespace Text_Speech.My
                     }
                     Dispose__Instance__(ref m_Form1);
                 }
+            }
+
+            [DebuggerHidden]
+            private static T Create__Instance__<T>(T Instance) where T : System.Windows.Forms.Form, new()
+            {
+                if (Instance is null || Instance.IsDisposed)
+                {
+                    return new T();
+                }
+                return Instance;
+            }
+
+            [DebuggerHidden]
+            private static void Dispose__Instance__<T>(ref T instance) where T : System.Windows.Forms.Form
+            {
+                instance.Dispose();
+                instance = null;
             }
         }
 
