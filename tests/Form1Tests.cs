@@ -14,7 +14,7 @@ namespace Text_Speech.Tests
     {
         static Form1Tests()
         {
-            // A sound device that takes speech at once, so that long speech runs while the machine has none.
+            // A null sound device: with none, espeak-ng ends at once and no speech is ever in progress.
             var config = Path.Combine(Path.GetTempPath(), "text_speech_null.conf");
             File.WriteAllText(config, "pcm.!default { type null }\n");
             Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", config);
