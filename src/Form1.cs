@@ -10,7 +10,7 @@ using System.Speech.Synthesis;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.CodeDom.Compiler;
-using System.Runtime.CompilerServices; // üëà needed for Synchronized
+using System.Runtime.CompilerServices; // 👈 needed for Synchronized
 
 namespace Text_Speech;
 
