@@ -71,13 +71,13 @@ namespace Text_Speech.My
             }
 
             [DebuggerHidden]
-            private static T Create__Instance__<T>(T Instance) where T : System.Windows.Forms.Form, new()
+            private static T Create__Instance__<T>(T instance) where T : System.Windows.Forms.Form, new()
             {
-                if (Instance is null || Instance.IsDisposed)
+                if (instance is null || instance.IsDisposed)
                 {
                     return new T();
                 }
-                return Instance;
+                return instance;
             }
 
             [DebuggerHidden]
